@@ -1,6 +1,4 @@
 namespace Resources {
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto,
-        CharSet = System.Runtime.InteropServices.CharSet.Auto)]
     internal class StringTable {
         /// <summary>
         /// Holds the bytes in the form used by the static constructor loop. After that loop they
